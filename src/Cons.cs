@@ -154,7 +154,7 @@ public static class Cons
 	};
 
 	/// <summary>
-	/// Yields a new sequence on each read: a to z, 0 to 9, then named keys, 59 names in all.
+	/// Yields a new sequence on each read: a to z, 0 to 9, then named keys, 57 names in all.
 	/// </summary>
 	public static IEnumerable<string> cUsableKeys
 	{
