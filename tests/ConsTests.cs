@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -50,8 +51,8 @@ public class ConsTests
 		Assert.DoesNotContain(Cons.cVertical, Cons.cRebindableActionPathsGamepad);
 
 		var keys = Cons.cUsableKeys.ToList();
-		Assert.Equal(57, keys.Distinct().Count());
-		Assert.Equal(keys.Count, keys.Distinct().Count());
+		Assert.Equal(57, keys.Count);
+		Assert.Equal(keys, keys.Distinct());
 		var letters = Enumerable.Range('a', 26).Select(c => ((char)c).ToString());
 		var digits = Enumerable.Range('0', 10).Select(c => ((char)c).ToString());
 		Assert.Equal(letters.Concat(digits), keys.Take(36));
@@ -59,17 +60,16 @@ public class ConsTests
 		Assert.Equal(keys, Cons.cUsableKeys);
 
 		var buttons = Cons.cUsablePadButtons.ToList();
-		Assert.Equal(8, buttons.Distinct().Count());
 		Assert.Equal(8, buttons.Count);
+		Assert.Equal(buttons, buttons.Distinct());
 	}
 
 	[Fact]
 	public void LayerMasksHitOnlyTheirLayers()
 	{
-		var lampHits = Enumerable.Range(0, 32).Where(l => (Cons.cLayerMaskLampHit & (1 << l)) != 0);
-		Assert.Equal(new[] { Cons.cLayerVolumeLight, Cons.cLayerLamp }.OrderBy(l => l), lampHits);
-		var blackLightHits = Enumerable.Range(0, 32).Where(l => (Cons.cLayerMaskBlackLightHit & (1 << l)) != 0);
-		Assert.Equal(new[] { Cons.cLayerBlackLight }, blackLightHits);
+		IEnumerable<int> LayersHit(int mask) => Enumerable.Range(0, 32).Where(l => (mask & (1 << l)) != 0);
+		Assert.Equal(new[] { Cons.cLayerVolumeLight, Cons.cLayerLamp }.OrderBy(l => l), LayersHit(Cons.cLayerMaskLampHit));
+		Assert.Equal(new[] { Cons.cLayerBlackLight }, LayersHit(Cons.cLayerMaskBlackLightHit));
 		Assert.DoesNotContain(Cons.cLayerUiDisable, Enumerable.Range(0, 32));
 	}
 
